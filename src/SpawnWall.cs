@@ -36,6 +36,7 @@ public class SpawnWall : MonoBehaviour {
 	IEnumerator switchEntranceToBlockade(){
 
 		yield return new WaitForSeconds(1);
+		if(!hasCrossed)yield break;
 		// Re-arms the reopen in Update, so each closing is undone by at most one hold.
 		hasReset = false;
 		passable.SetActive(false);
